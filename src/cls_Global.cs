@@ -45,7 +45,6 @@ namespace FreeLogoMaker
             }
             lvw_IconList.Tag = null;
 
-            bool _ChagesByCode = ChagesByCode;
             ChagesByCode = true;
             cmb_Page.Items.Clear();
             for (int I = 1; I <= (_list.Count + IconsPerPage - 1) / IconsPerPage; I++)
@@ -54,7 +53,7 @@ namespace FreeLogoMaker
             }
             cmb_Page.SelectedIndex = PageNumber - 1;
             cmb_Page.Tag = new page_data { _list = _list, lvw_IconList = lvw_IconList };
-            ChagesByCode = _ChagesByCode;
+            ChagesByCode = false;
         }
 
         public static void LoadLetterIconsInListView(List<tbl_letter> _list, ListView lvw_IconList)

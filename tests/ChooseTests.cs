@@ -17,7 +17,7 @@ namespace FreeLogoMaker.Tests
 
         public void Dispose()
         {
-            form.Hide();
+            form.Dispose();
         }
 
         int[] IconIds(string type, int category)
