@@ -77,6 +77,7 @@ namespace FreeLogoMaker
         static void AddIcon(ListView lvw_IconList, byte[] _image, int _Tag)
         {
             lvw_IconList.LargeImageList.Images.Add(byteArrayToImage(_image));
+            // a blank text, not an empty one: Mono lays items without text out one under another
             lvw_IconList.Items.Add(" ", lvw_IconList.LargeImageList.Images.Count - 1).Tag = _Tag;
         }
     }

@@ -102,6 +102,7 @@ namespace FreeLogoMaker
             // 
             // panel5
             // 
+            this.panel5.BackColor = System.Drawing.Color.White;
             this.panel5.Controls.Add(this.pic_Canvas);
             this.panel5.Controls.Add(this.lbl_Text1);
             this.panel5.Controls.Add(this.txt_Text1);
@@ -122,7 +123,6 @@ namespace FreeLogoMaker
             this.panel5.Controls.Add(this.lbl_Tolerance);
             this.panel5.Controls.Add(this.nud_Tolerance);
             this.panel5.Controls.Add(this.chk_Transparent);
-            this.panel5.BackColor = System.Drawing.Color.White;
             this.panel5.Location = new System.Drawing.Point(15, 149);
             this.panel5.Name = "panel5";
             this.panel5.Size = new System.Drawing.Size(769, 320);
