@@ -137,5 +137,12 @@ namespace FreeLogoMaker.Tests
             Assert.True(layout._Canvas.LogoImage.Deleted);
             layout.Hide();
         }
+
+        [Fact]
+        public void WebLink_StartsTheAddress()
+        {
+            LinkLabel linkLabel_weblink = Ui.Get<LinkLabel>(form, "linkLabel_weblink");
+            Ui.Run(form, "linkLabel_weblink_LinkClicked", new LinkLabelLinkClickedEventArgs(linkLabel_weblink.Links[0]));
+        }
     }
 }

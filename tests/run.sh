@@ -1,7 +1,9 @@
 #!/bin/bash
 # The README's test command: installs what the build, the tests and the program need (as root), puts the shipped
-# db.sqlite where the program reads it, builds, runs the tests under Xvfb and ends with a line "N passed, N failed".
+# db.sqlite where the program reads it, builds, runs the tests under Xvfb with stubs/ (the browser's stand-in) on PATH
+# and ends with a line "N passed, N failed".
 cd "$(dirname "$0")/.." || exit 1
+export PATH="$PWD/stubs:$PATH"
 apt-get update -qq && DEBIAN_FRONTEND=noninteractive apt-get install -y -qq \
     mono-devel libmono-system-windows-forms4.0-cil libgdiplus xvfb xauth > /dev/null || exit 1
 cp src/db.sqlite '/usr/share\FreeLogoMaker\db.sqlite' || exit 1
