@@ -100,6 +100,10 @@ namespace FreeLogoMaker
             {
                 _points.AddRange(Text2.MyRectangle.GetPolygonPoints());
             }
+            if (_points.Count == 0)
+            {
+                _points.AddRange(new Point[] { new Point(0, 0), new Point(603, 264) });
+            }
             int MinX = 1000;
             int MaxX = 0;
             int MinY = 1000;
@@ -208,7 +212,7 @@ namespace FreeLogoMaker
         }
         public void FloodFillImage(Point p, Color Old_Color, Color New_Color, int Fill_tolerance)
         {
-            if (cls_Global.IsPointInsidePolygon(LogoImage.MyRectangle.GetPolygonPoints(), p))
+            if (LogoImage.Deleted == false && cls_Global.IsPointInsidePolygon(LogoImage.MyRectangle.GetPolygonPoints(), p))
             {
                 LogoImage.OriginalImage = ReplaceColor(LogoImage.OriginalImage, Old_Color, New_Color, Fill_tolerance);
             }
@@ -426,6 +430,10 @@ namespace FreeLogoMaker
         }
         public Image GenerateFastImage()
         {
+            if (FastImage != null)
+            {
+                FastImage.Dispose();
+            }
             FastImage = new Bitmap(603, 264);
 
             Graphics graphics = Graphics.FromImage(FastImage);
@@ -453,7 +461,10 @@ namespace FreeLogoMaker
                 Text1.Size = graphics.MeasureString(Text1.Text, Text1.Font).ToSize();
                 Text1.MyRectangle = new MyRectangle(Text1.Location, Text1.Size);
                 Text1.MyRectangle.Rotate(Text1.RotationAngle);
-                graphics.DrawString(Text1.Text, Text1.Font, new SolidBrush(Text1.ForeColor), -Text1.Size.Width / 2, -Text1.Size.Height / 2);
+                using (SolidBrush _brush = new SolidBrush(Text1.ForeColor))
+                {
+                    graphics.DrawString(Text1.Text, Text1.Font, _brush, -Text1.Size.Width / 2, -Text1.Size.Height / 2);
+                }
                 graphics.ResetTransform();
                 if (Text1.Focussed == true)
                 {
@@ -467,7 +478,10 @@ namespace FreeLogoMaker
                 Text2.Size = graphics.MeasureString(Text2.Text, Text2.Font).ToSize();
                 Text2.MyRectangle = new MyRectangle(Text2.Location, Text2.Size);
                 Text2.MyRectangle.Rotate(Text2.RotationAngle);
-                graphics.DrawString(Text2.Text, Text2.Font, new SolidBrush(Text2.ForeColor), -Text2.Size.Width / 2, -Text2.Size.Height / 2);
+                using (SolidBrush _brush = new SolidBrush(Text2.ForeColor))
+                {
+                    graphics.DrawString(Text2.Text, Text2.Font, _brush, -Text2.Size.Width / 2, -Text2.Size.Height / 2);
+                }
                 graphics.ResetTransform();
                 if (Text2.Focussed == true)
                 {
@@ -477,9 +491,13 @@ namespace FreeLogoMaker
             if (DrawShadow == true)
             {
                 Rectangle rect = new Rectangle(new Point(Math.Min(ShadowStartPoint.X, ShadowEndPoint.X), Math.Min(ShadowStartPoint.Y, ShadowEndPoint.Y)), new System.Drawing.Size(Math.Abs(ShadowEndPoint.X - ShadowStartPoint.X), Math.Abs(ShadowEndPoint.Y - ShadowStartPoint.Y)));
-                graphics.FillRectangle(new SolidBrush(Color.FromArgb(40, Color.Gray)), rect);
+                using (SolidBrush _brush = new SolidBrush(Color.FromArgb(40, Color.Gray)))
+                {
+                    graphics.FillRectangle(_brush, rect);
+                }
                 graphics.DrawRectangle(Pens.SteelBlue, rect);
             }
+            graphics.Dispose();
             return FastImage;
         }
         public Image GenerateFinalImage(Boolean transparent)

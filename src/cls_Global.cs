@@ -51,7 +51,7 @@ namespace FreeLogoMaker
             {
                 cmb_Page.Items.Add(I);
             }
-            cmb_Page.SelectedIndex = PageNumber - 1;
+            cmb_Page.SelectedIndex = System.Math.Min(PageNumber, cmb_Page.Items.Count) - 1;
             cmb_Page.Tag = new page_data { _list = _list, lvw_IconList = lvw_IconList };
             ChagesByCode = false;
         }

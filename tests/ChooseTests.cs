@@ -1,6 +1,7 @@
 using System;
 using System.Drawing;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -55,6 +56,10 @@ namespace FreeLogoMaker.Tests
             Ui.Run(form, "pic_SymbolBasedIcons_Click");
             Assert.False(Ui.Get<Panel>(form, "pnl_3Selections").Visible);
             Assert.Equal(IconIds("Symbol", chosen.Value), Ui.Tags(form, "lvw_Icons"));
+
+            form.GetType().GetMethod("LoadSymbolBasesdIcons", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(form, new object[] { 1, 0 });
+            Assert.Empty(Ui.Tags(form, "lvw_Icons"));
+            Assert.False(cls_Global.ChagesByCode);
         }
 
         [Fact]

@@ -63,10 +63,12 @@ namespace FreeLogoMaker.Tests
             Ui.Run(layout, "btn_IncreaseSize_Click");
             Assert.Equal(5, canvas.LogoImage.RotationAngle);
             Assert.Equal(new Size(105, 105), canvas.LogoImage.Size);
+            Image shown = canvas.FastImage;
             Ui.Run(layout, "btn_RotateLeft_Click");
             Ui.Run(layout, "btn_DecreaseSize_Click");
             Assert.Equal(0, canvas.LogoImage.RotationAngle);
             Assert.Equal(new Size(100, 100), canvas.LogoImage.Size);
+            Assert.Throws<ArgumentException>(() => shown.Width);
 
             Ui.Run(layout, "btn_Delete_Click");
             Assert.True(canvas.LogoImage.Deleted);
@@ -125,6 +127,11 @@ namespace FreeLogoMaker.Tests
             Assert.Equal(Color.Lime.ToArgb(), after.GetPixel(50, 50).ToArgb());
             Assert.Equal(0, after.GetPixel(0, 0).A);
             Assert.Equal(Color.Lime.ToArgb(), ((Bitmap)canvas.FastImage).GetPixel(300, 60).ToArgb());
+
+            canvas.DrawBorderOnSelection(new Point(300, 60));
+            Ui.Run(layout, "btn_Delete_Click");
+            Ui.Run(layout, "pic_Canvas_MouseDown", Ui.Mouse(300, 60));
+            Assert.Same(after, canvas.LogoImage.OriginalImage);
         }
 
         [Theory]
@@ -145,6 +152,14 @@ namespace FreeLogoMaker.Tests
                 Color ground = saved.GetPixel(0, saved.Height - 1);
                 Assert.Equal(transparent ? 0 : Color.White.ToArgb(), transparent ? ground.A : ground.ToArgb());
                 Assert.Equal(255, saved.GetPixel(saved.Width / 2, 40).A);
+            }
+
+            Drag(0, 0, 602, 263);
+            Ui.Run(layout, "btn_Delete_Click");
+            Ui.Run(layout, "saveFileDialog1_FileOk", new CancelEventArgs());
+            using (Bitmap saved = new Bitmap(file))
+            {
+                Assert.Equal(new Size(603, 264), saved.Size);
             }
             File.Delete(file);
         }
