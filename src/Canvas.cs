@@ -86,7 +86,6 @@ namespace FreeLogoMaker
         }
         public Rectangle BoundingRectangle()
         {
-            Rectangle _result = new Rectangle();
             List<Point> _points = new List<Point>();
             if (LogoImage.Deleted == false)
             {
@@ -127,8 +126,7 @@ namespace FreeLogoMaker
                     MaxY = p.Y;
                 }
             }
-            _result = new Rectangle(MinX,MinY,MaxX-MinX,MaxY-MinY);
-            return _result;
+            return new Rectangle(MinX,MinY,MaxX-MinX,MaxY-MinY);
         }
         public void DrawSelectionShadow(Point Point1, Point Point2)
         {
@@ -150,13 +148,11 @@ namespace FreeLogoMaker
             _points.Add(Point2);
             _points.Add(new Point(Point1.X, Point2.Y));
             int SelectedCount = 0;
-            Point mouseLoc;
             if (LogoImage.Deleted == false)
             {
                 foreach (Point p in LogoImage.MyRectangle.GetPolygonPoints())
                 {
-                    mouseLoc = p;
-                    if (cls_Global.IsPointInsidePolygon(_points, mouseLoc))
+                    if (cls_Global.IsPointInsidePolygon(_points, p))
                     {
                         LogoImage.Focussed = true;
                         SelectedCount++;
@@ -168,8 +164,7 @@ namespace FreeLogoMaker
             {
                 foreach (Point p in Text1.MyRectangle.GetPolygonPoints())
                 {
-                    mouseLoc = p;
-                    if (cls_Global.IsPointInsidePolygon(_points, mouseLoc))
+                    if (cls_Global.IsPointInsidePolygon(_points, p))
                     {
                         Text1.Focussed = true;
                         SelectedCount++;
@@ -181,8 +176,7 @@ namespace FreeLogoMaker
             {
                 foreach (Point p in Text2.MyRectangle.GetPolygonPoints())
                 {
-                    mouseLoc = p;
-                    if (cls_Global.IsPointInsidePolygon(_points, mouseLoc))
+                    if (cls_Global.IsPointInsidePolygon(_points, p))
                     {
                         Text2.Focussed = true;
                         SelectedCount++;
@@ -289,7 +283,6 @@ namespace FreeLogoMaker
                 result = true;
                 
                 OnLogoImageSelected(null, null);
-                result = true;
             }
             else
             {
