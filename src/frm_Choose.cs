@@ -160,19 +160,19 @@ namespace FreeLogoMaker
 
             if (lvwItem == null)
             {
-                bool flag = false;
+                bool overSubItem = false;
                 int I = 0;
                 ListViewItem.ListViewSubItem subItem = null;
 
-                while (flag == false && I < lvw_Industry.Items.Count)
+                while (overSubItem == false && I < lvw_Industry.Items.Count)
                 {
                     subItem = lvw_Industry.Items[I].GetSubItemAt(e.Location.X, e.Location.Y);
                     if (subItem != null)
-                        flag = true;
+                        overSubItem = true;
                     I++;
                 }
 
-                if (flag)
+                if (overSubItem)
                     this.Cursor = differentCursor;
                 else if (this.Cursor == differentCursor)
                     this.Cursor = standardCursor;
@@ -291,19 +291,19 @@ namespace FreeLogoMaker
 
             if (lvwItem == null)
             {
-                bool flag = false;
+                bool overSubItem = false;
                 int I = 0;
                 ListViewItem.ListViewSubItem subItem = null;
 
-                while (flag == false && I < lvw_Icons.Items.Count)
+                while (overSubItem == false && I < lvw_Icons.Items.Count)
                 {
                     subItem = lvw_Icons.Items[I].GetSubItemAt(e.Location.X, e.Location.Y);
                     if (subItem != null)
-                        flag = true;
+                        overSubItem = true;
                     I++;
                 }
 
-                if (flag)
+                if (overSubItem)
                     this.Cursor = differentCursor;
                 else if (this.Cursor == differentCursor)
                     this.Cursor = standardCursor;
@@ -390,7 +390,7 @@ namespace FreeLogoMaker
             using (SQLite.SQLiteConnection connection = new SQLite.SQLiteConnection(cls_Global.file_name, false))
             {
                 ComboBoxItem cmb = (ComboBoxItem)cmb_Industry.SelectedItem;
-                tbl_industry t = connection.Find<tbl_industry>(r => r.industry_id == (int)cmb.Value);
+                tbl_industry t = connection.Find<tbl_industry>(r => r.industry_id == cmb.Value);
 
                 if (t != null)
                 {
