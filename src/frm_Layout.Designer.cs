@@ -134,6 +134,7 @@ namespace FreeLogoMaker
             this.pic_Canvas.Location = new System.Drawing.Point(5, 5);
             this.pic_Canvas.Name = "pic_Canvas";
             this.pic_Canvas.Size = new System.Drawing.Size(603, 264);
+            this.pic_Canvas.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.pic_Canvas.TabIndex = 0;
             this.pic_Canvas.TabStop = false;
             this.pic_Canvas.MouseDown += new System.Windows.Forms.MouseEventHandler(this.pic_Canvas_MouseDown);

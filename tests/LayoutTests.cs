@@ -132,6 +132,9 @@ namespace FreeLogoMaker.Tests
             Ui.Run(layout, "btn_Delete_Click");
             Ui.Run(layout, "pic_Canvas_MouseDown", Ui.Mouse(300, 60));
             Assert.Same(after, canvas.LogoImage.OriginalImage);
+
+            PictureBox box = Ui.Get<PictureBox>(layout, "pic_Canvas");
+            Ui.Run(layout, "pic_Canvas_MouseDown", Ui.Mouse(box.Width - 1, box.Height - 1));
         }
 
         [Theory]
